@@ -13,9 +13,15 @@ static class Program
 	//  Device bindings, subclassed as a library caller would
 	//  ***************************************
 
-	class GamepadBinding : RRGamepadInputBinding { }
-	class KeyMouseBinding : RRKeyMouseInputBinding { }
-	class MobileBinding : RRMobileInputBinding { }
+	class GamepadBinding : RRGamepadInputBinding
+	{
+	}
+	class KeyMouseBinding : RRKeyMouseInputBinding
+	{
+	}
+	class MobileBinding : RRMobileInputBinding
+	{
+	}
 
 	static void Main( string[] aArgs )
 	{

@@ -6,9 +6,15 @@ using Xunit;
 /// </summary>
 public class AxialTests
 {
-	class GamepadBinding : RRGamepadInputBinding { }
-	class KeyMouseBinding : RRKeyMouseInputBinding { }
-	class MobileBinding : RRMobileInputBinding { }
+	class GamepadBinding : RRGamepadInputBinding
+	{
+	}
+	class KeyMouseBinding : RRKeyMouseInputBinding
+	{
+	}
+	class MobileBinding : RRMobileInputBinding
+	{
+	}
 
 	//  ***************************************
 	//  Axial rules
