@@ -23,7 +23,7 @@ public class AxialTests
 	[Theory]
 	[InlineData( eRRGamepadAxial.LeftStickX, true, true, true )]
 	[InlineData( eRRGamepadAxial.RightTrigger, true, false, false )]
-	[InlineData( eRRGamepadAxial.UnifiedTrigger, false, true, false )]
+	[InlineData( eRRGamepadAxial.UnifiedTrigger, true, true, false )]
 	[InlineData( eRRGamepadAxial.FaceButtonBottom, false, false, false )]
 	public void GamepadAxialRules( eRRGamepadAxial aAxial, bool aAnalogue, bool aNegative, bool aPerpendicular )
 	{

@@ -14,6 +14,7 @@ namespace DallaLia
 			{
 				case eRRGamepadAxial.RightTrigger:
 				case eRRGamepadAxial.LeftTrigger:
+				case eRRGamepadAxial.UnifiedTrigger:
 				case eRRGamepadAxial.LeftStickX:
 				case eRRGamepadAxial.LeftStickY:
 				case eRRGamepadAxial.LeftStickRight:
@@ -40,8 +41,7 @@ namespace DallaLia
 			// Describes all axis that have a negative axial
 			switch ( aGamepadAxial )
 			{
-				// One signed axis that covers both triggers, so it needs a negative half even
-				// though it is not listed in IsAnalogue.
+				// One signed axis that covers both triggers, so it needs a negative half.
 				case eRRGamepadAxial.UnifiedTrigger ://   unified positive-is-right trigger axis
 				case eRRGamepadAxial.LeftStickX:    //   \left*   ==>  negative is left   //   needs perpendicular
 				case eRRGamepadAxial.LeftStickY:    //     * up   ==>  negative is down   //   /
