@@ -23,11 +23,11 @@ namespace DallaLia
 		/// <summary>
 		/// The List of DallaLiaBinding's for Keyboard-Mouse setups
 		/// </summary>
-		private List<List<RRGamepadInputBinding>> KeyMouseBindings = new List<List<RRGamepadInputBinding>>();
+		private List<List<RRKeyMouseInputBinding>> KeyMouseBindings = new List<List<RRKeyMouseInputBinding>>();
 
 		/// <summary>
 		/// The List of DallaLiaBinding's for Mobiles
 		/// </summary>
-		private List<List<RRGamepadInputBinding>>   MobileBindings = new List<List<RRGamepadInputBinding>>();
+		private List<List<RRMobileInputBinding>>   MobileBindings = new List<List<RRMobileInputBinding>>();
 	}
 }
