@@ -3,12 +3,12 @@
 /// </summary>
 public static class eRRKeyMouseAxialExtensions
 {
-	/// <param name="aMobileAxial"></param>
+	/// <param name="aKeyMouseAxial"></param>
 	/// <returns>Whether or not this enum prefix is able to return an analogue value.</returns>
-	public static bool IsAnalogue( this eRRKeyMouseAxial aMobileAxial )
+	public static bool IsAnalogue( this eRRKeyMouseAxial aKeyMouseAxial )
 	{
 		// Describes all axis that are analogue
-		if ( (int)aMobileAxial >= 500 )
+		if ( (int)aKeyMouseAxial >= 500 )
 		{
 			// Range test rather than a list, so any value of 500 or more, including one without a
 			// named member, counts as analogue.
@@ -17,12 +17,12 @@ public static class eRRKeyMouseAxialExtensions
 
 		return false;
 	}
-	/// <param name="aMobileAxial"></param>
+	/// <param name="aKeyMouseAxial"></param>
 	/// <returns>Whether or not this enum prefix includes a negative axial in the binding.</returns>
-	public static bool IncludesNegative( this eRRKeyMouseAxial aMobileAxial )
+	public static bool IncludesNegative( this eRRKeyMouseAxial aKeyMouseAxial )
 	{
 		// Describes all axis that have a negative axial
-		switch ( aMobileAxial )
+		switch ( aKeyMouseAxial )
 		{
 			// Only the signed X and Y deltas span both directions; the Left, Right, Up and Down
 			// deltas are one-sided halves.
@@ -36,12 +36,12 @@ public static class eRRKeyMouseAxialExtensions
 				return false;
 		}
 	}
-	/// <param name="aMobileAxial"></param>
+	/// <param name="aKeyMouseAxial"></param>
 	/// <returns>Whether or not this eRRKeyMouseAxial prefix factors in a perpendicular direction</returns>
-	public static bool HasPerpendicular( this eRRKeyMouseAxial aMobileAxial )
+	public static bool HasPerpendicular( this eRRKeyMouseAxial aKeyMouseAxial )
 	{
 		// Describes all axis that have a perpendicular counterpart related to their input
-		switch ( aMobileAxial )
+		switch ( aKeyMouseAxial )
 		{
 			case eRRKeyMouseAxial.Mouse_DeltaX:
 			case eRRKeyMouseAxial.Mouse_DeltaY:
