@@ -21,7 +21,7 @@ namespace DallaLia
 		}
 
 		/// <param name="aMobileAxial"></param>
-		/// <returns>Whether or not this eMobileAxial prefix includes a negative axial in the binding (only applies to analogue ones).</returns>
+		/// <returns>Whether or not this eRRMobileAxial prefix includes a negative axial in the binding (only applies to analogue ones).</returns>
 		public static bool IncludesNegative( this eRRMobileAxial aMobileAxial )
 		{
 			// Describes all axis that have a negative axial
@@ -42,7 +42,7 @@ namespace DallaLia
 		}
 
 		/// <param name="aMobileAxial"></param>
-		/// <returns>Whether or not this eMobileAxial prefix factors in a perpendicular direction</returns>
+		/// <returns>Whether or not this eRRMobileAxial prefix factors in a perpendicular direction</returns>
 		public static bool HasPerpendicular( this eRRMobileAxial aMobileAxial )
 		{
 			// Describes all axis that have a perpendicular counterpart related to their input
