@@ -68,7 +68,7 @@ public class AxialTests
 		Assert.True( tGamepad.HasPerpendicular() );
 
 		KeyMouseBinding tKeyMouse = new KeyMouseBinding { PositiveAxial = eRRKeyMouseAxial.Key_W, NegativeAxial = eRRKeyMouseAxial.Mouse_DeltaX };
-		Assert.Equal( 119, tKeyMouse.PositiveAxialInt );
+		Assert.Equal( (int)eRRKeyMouseAxial.Key_W, tKeyMouse.PositiveAxialInt );
 		Assert.False( tKeyMouse.IsAnalouge() );
 		Assert.False( tKeyMouse.HasPerpendicular() );
 
